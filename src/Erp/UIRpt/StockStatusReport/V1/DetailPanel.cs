@@ -1,0 +1,10 @@
+namespace Erp.UI.Rpt.StockStatusReport
+{
+    public partial class DetailPanel
+    {
+        public DetailPanel()
+        {
+            InitializeComponent();
+        }
+    }
+}
