@@ -1,0 +1,10 @@
+namespace Erp.UI.Rpt.StockStatusReport
+{
+    public partial class FilterPanel : Ice.Lib.Framework.EpiDockManagerPanel
+    {
+        public FilterPanel()
+        {
+            InitializeComponent();
+        }
+    }
+}

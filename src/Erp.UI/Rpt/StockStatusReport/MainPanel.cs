@@ -1,0 +1,10 @@
+namespace Erp.UI.Rpt.StockStatusReport
+{
+    public partial class MainPanel : Ice.Lib.Framework.EpiDockManagerPanel
+    {
+        public MainPanel()
+        {
+            InitializeComponent();
+        }
+    }
+}
