@@ -164,6 +164,7 @@ namespace Erp.UI.Rpt.StockStatusReport
 
     protected override bool adapterSaveDefaults()
     {
+      this.preSubmit();
       return this.adapter.SaveDefaults();
     }
 
@@ -512,7 +513,7 @@ namespace Erp.UI.Rpt.StockStatusReport
       this.LookupPartclass(false, "", this.ReportParmsView.dataView[this.ReportParmsView.Row]["ClassList"].ToString());
       string DBWarehouseCode;
       this.LookupWarehse(false, "", this.ReportParmsView.dataView[this.ReportParmsView.Row]["WHList"].ToString(), out DBWarehouseCode);
-      this.LookupPart(false, "", this.ReportParmsView.dataView[this.ReportParmsView.Row]["Part"].ToString());
+      this.LookupPart(false, "", this.ReportParmsView.dataView[this.ReportParmsView.Row]["PartList"].ToString());
       this.LookupContract(false, "", this.ReportParmsView.dataView[this.ReportParmsView.Row]["ContractList"].ToString());
     }
 

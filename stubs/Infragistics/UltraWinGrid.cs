@@ -142,6 +142,28 @@ namespace Infragistics.Win.UltraWinGrid
                 boundList.ListChanged += BoundList_ListChanged;
             base.OnDataSourceChanged(e);
             ApplyBandLayout();
+            if (base.DataSource is ICurrencyManagerProvider provider)
+                provider.CurrencyManager.PositionChanged += (s, args) => ShowPosition();
+        }
+
+        protected override void OnRowsAdded(DataGridViewRowsAddedEventArgs e)
+        {
+            base.OnRowsAdded(e);
+            ShowPosition();
+        }
+
+        /// <summary>The grid's current row follows its source's, once the grid has taken in the change.</summary>
+        private void ShowPosition()
+        {
+            if (IsHandleCreated)
+                BeginInvoke((Action)FollowPosition);
+        }
+
+        private void FollowPosition()
+        {
+            int position = (base.DataSource as ICurrencyManagerProvider)?.CurrencyManager.Position ?? -1;
+            if (position >= 0 && position < Rows.Count && CurrentRow?.Index != position)
+                CurrentCell = Rows[position].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
         }
 
         private void BoundList_ListChanged(object sender, ListChangedEventArgs e)

@@ -38,6 +38,9 @@ namespace Erp.UI.Rpt.StockStatusReport
             this.mainPanel1.filterPanel1.partclassPanel1.grdPartclass.AfterRowsDeleted += new EventHandler(this.grid_AfterRowsDeleted);
             this.mainPanel1.filterPanel1.partPanel1.grdPart.BeforeRowInsert += new Infragistics.Win.UltraWinGrid.BeforeRowInsertEventHandler(this.beforeRowInsert);
             this.mainPanel1.filterPanel1.partPanel1.grdPart.AfterRowsDeleted += new EventHandler(this.grid_AfterRowsDeleted);
+            this.mainPanel1.filterPanel1.planContractPanel1.grdPlanContract.BeforeRowInsert += new Infragistics.Win.UltraWinGrid.BeforeRowInsertEventHandler(this.beforeRowInsert);
+            this.mainPanel1.filterPanel1.planContractPanel1.grdPlanContract.AfterRowsDeleted += new EventHandler(this.grid_AfterRowsDeleted);
+            this.mainPanel1.filterPanel1.planContractPanel1.grdPlanContract.BeforeRowsDeleted += new Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventHandler(grid_BeforeRowsDeleted);
             retrieverSet = new Ice.Lib.Framework.EpiRetrievalSequencer(trans);
             dtSortBy = new System.Data.DataTable();
             dtTokenDate = new System.Data.DataTable();
