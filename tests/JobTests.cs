@@ -20,7 +20,7 @@ namespace StockStatusReport.Tests
             {
                 Form form = h.Open();
                 Assert.Equal("Stock Status Report", form.Text);
-                Assert.Equal(new[] { "P", "W" }, ((EpiUltraCombo)h.Find<Control>("cboSortBy")).Items.Count == 2 ? new[] { "P", "W" } : null);
+                Assert.Equal(new[] { "P", "W" }, h.Find<EpiUltraCombo>("cboSortBy").Items.Cast<System.Data.DataRowView>().Select(r => r["code"]));
                 Assert.Equal("Part", h.Text("cboSortBy"));
                 Assert.Equal("Standard", h.Text("cboStyle"));
                 Assert.Equal(2, h.Find<EpiUltraCombo>("cboSchedule").Items.Count);
@@ -270,6 +270,7 @@ namespace StockStatusReport.Tests
                 Assert.True(h.Find<CheckBox>("chkPurchasedParts").Checked);
                 Assert.Equal("All Selected", h.Text("txtWarehouses"));
                 Assert.Equal("None", h.Text("txtPC"));
+                Assert.True(h.Find<CheckBox>("chkPlanContractInfo").Enabled);
             });
         }
 

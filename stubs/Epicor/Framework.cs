@@ -97,8 +97,6 @@ namespace Ice.Lib.Framework
 
         public bool HasRow => Row >= 0;
 
-        public DataRowView CurrentDataRow => HasRow ? view[Row] : null;
-
         public void AddRowRule(RowRule rule)
         {
             rules.Add(rule);
