@@ -25,6 +25,7 @@ namespace Ice.Lib.Searches
         public SearchForm(DataTable rows, bool multiSelect)
         {
             Text = "Search";
+            StartPosition = FormStartPosition.CenterScreen;
             Size = new System.Drawing.Size(480, 320);
             grid.MultiSelect = multiSelect;
             grid.DataSource = rows;
