@@ -16,7 +16,6 @@ namespace Ice.Lib.Report
     public abstract class EpiReportTransaction : EpiTransaction
     {
         private DataTable schedules;
-        private string printOption;
 
         protected EpiReportTransaction(object Sender) : base(Sender) { }
 
@@ -28,11 +27,7 @@ namespace Ice.Lib.Report
         public DataTable Schedules => schedules ?? (schedules = Database.Open((Session)Session).Table("AgentSchedule"));
 
         /// <summary>The user's print option, Server or Client.</summary>
-        public string SsrsPrintOpt
-        {
-            get { return printOption ?? (Session as Session)?.SsrsPrintOption ?? "Server"; }
-            set { printOption = value; }
-        }
+        public string SsrsPrintOpt => (Session as Session)?.SsrsPrintOption ?? "Server";
 
         protected abstract string adapterGetTokenList(string tokenDataType);
         protected abstract bool adapterRunDirect();
@@ -65,7 +60,6 @@ namespace Ice.Lib.Report
         public void RunDirect(string action, string printOption)
         {
             DataRow row = ParamRow;
-            row.EndEdit();
             row["AutoAction"] = action;
             row["PrintOption"] = printOption;
             long schedule = Convert.ToInt64(row["AgentSchedNum"]);

@@ -68,6 +68,7 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraGrid : DataGridView
     {
         private IBindingList boundList;
+        private CurrencyManager currency;
 
         public UltraGrid()
         {
@@ -142,8 +143,16 @@ namespace Infragistics.Win.UltraWinGrid
                 boundList.ListChanged += BoundList_ListChanged;
             base.OnDataSourceChanged(e);
             ApplyBandLayout();
-            if (base.DataSource is ICurrencyManagerProvider provider)
-                provider.CurrencyManager.PositionChanged += (s, args) => ShowPosition();
+            if (currency != null)
+                currency.PositionChanged -= Currency_PositionChanged;
+            currency = (base.DataSource as ICurrencyManagerProvider)?.CurrencyManager;
+            if (currency != null)
+                currency.PositionChanged += Currency_PositionChanged;
+        }
+
+        private void Currency_PositionChanged(object sender, EventArgs e)
+        {
+            ShowPosition();
         }
 
         protected override void OnRowsAdded(DataGridViewRowsAddedEventArgs e)
@@ -161,7 +170,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void FollowPosition()
         {
-            int position = (base.DataSource as ICurrencyManagerProvider)?.CurrencyManager.Position ?? -1;
+            int position = currency?.Position ?? -1;
             if (position >= 0 && position < Rows.Count && CurrentRow?.Index != position)
                 CurrentCell = Rows[position].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
         }
