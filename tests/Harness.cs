@@ -66,6 +66,7 @@ namespace StockStatusReport.Tests
   <PlanContractHdrList><Company>C1</Company><ContractID>DRAFT</ContractID><Active>true</Active><Approved>false</Approved></PlanContractHdrList>
   <PlanContractHdrList><Company>C1</Company><ContractID>OLD</ContractID><Active>false</Active><Approved>true</Approved></PlanContractHdrList>
   <ReportStyle><ReportID>StockStatusReport</ReportID><StyleNum>7</StyleNum><StyleDescription>Standard</StyleDescription></ReportStyle>
+  <ReportStyle><ReportID>StockStatusReport</ReportID><StyleNum>8</StyleNum><StyleDescription>Summary</StyleDescription></ReportStyle>
   <AgentSchedule><AgentSchedNum>0</AgentSchedNum><SchedDesc>Now</SchedDesc></AgentSchedule>
   <AgentSchedule><AgentSchedNum>5</AgentSchedNum><SchedDesc>Nightly</SchedDesc></AgentSchedule>
 </Erp>");

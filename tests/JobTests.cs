@@ -191,6 +191,12 @@ namespace StockStatusReport.Tests
                 Assert.Equal(true, task["RecurringTask"]);
                 Assert.Equal("BOLT", task["PartList"]);
                 Assert.Contains("task 1", h.Status);
+                Assert.True(h.Find<Control>("cboSchedule").Enabled);
+                h.Choose("btnPartList", "NUT");
+                h.Click("PrintTool");
+                Assert.Equal("BOLT", h.Recorded("AgentTasks", "1")["PartList"]);
+                Assert.Equal("NUT", h.Recorded("AgentTasks", "2")["PartList"]);
+                Assert.Contains("task 2", h.Status);
 
                 h.Open(new ReportArgs { agentID = "SystemTaskAgent", angetSchedNum = 5, agentTaskNum = 1 });
                 Assert.Equal(new[] { "BOLT" }, h.Grid("grdPart", "PartNum"));
@@ -220,10 +226,15 @@ namespace StockStatusReport.Tests
                 h.Choose("btnWarehseList", "MAIN");
                 h.Choose("btnPartList", "NUT");
                 h.Find<CheckBox>("chkSummaryOnly").Checked = true;
+                h.Find<EpiUltraCombo>("cboStyle").SelectedIndex = 1;
                 h.Click("DefSaveTool");
                 h.Click("ClearTool");
                 Assert.Empty(h.Grid("grdPart", "PartNum"));
+                Assert.Equal("Standard", h.Text("cboStyle"));
                 h.Click("DefGetTool");
+                Assert.Equal("Summary", h.Text("cboStyle"));
+                h.Click("PrintPreviewTool");
+                Assert.Equal(8, h.Recorded("Submitted", "1")["ReportStyleNum"]);
                 Assert.Equal(new[] { "MAIN" }, h.Grid("grdWarehse", "WarehouseCode"));
                 Assert.Equal(new[] { "NUT" }, h.Grid("grdPart", "PartNum"));
                 Assert.True(h.Find<CheckBox>("chkSummaryOnly").Checked);
@@ -264,7 +275,13 @@ namespace StockStatusReport.Tests
                 h.Choose("btnWarehseList", "MAIN");
                 h.Choose("btnPlanContractList", "GOOD");
                 h.Find<CheckBox>("chkPurchasedParts").Checked = false;
+                h.Choose("btnPartclassList", "RAW");
+                h.Click("NewTool");
+                var grid = h.Find<Infragistics.Win.UltraWinGrid.UltraGrid>("grdPartclass");
+                grid.CurrentCell = grid.Rows[1].Cells["ClassID"];
+                h.Click("DeleteTool");
                 h.Click("ClearTool");
+                Assert.Empty(h.Grid("grdPartclass", "ClassID"));
                 Assert.Empty(h.Grid("grdWarehse", "WarehouseCode"));
                 Assert.Empty(h.Grid("grdPlanContract", "ContractID"));
                 Assert.True(h.Find<CheckBox>("chkPurchasedParts").Checked);

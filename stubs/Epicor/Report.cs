@@ -63,9 +63,10 @@ namespace Ice.Lib.Report
             row["AutoAction"] = action;
             row["PrintOption"] = printOption;
             long schedule = Convert.ToInt64(row["AgentSchedNum"]);
+            int task = Convert.ToInt32(row["AgentTaskNum"]);
             if (schedule != 0)
-                Call(() => adapterSubmitToAgent("SystemTaskAgent", schedule, Convert.ToInt32(row["AgentTaskNum"])),
-                    () => action + " submitted to the task agent as task " + row["AgentTaskNum"]);
+                Call(() => adapterSubmitToAgent("SystemTaskAgent", schedule, task),
+                    () => action + " submitted to the task agent as task " + (task > 0 ? task : LastNumber("AgentTasks", "")));
             else
                 Call(() => adapterRunDirect(), () => action + " sent to the server, printing on the " + printOption.ToLower());
         }
@@ -92,7 +93,7 @@ namespace Ice.Lib.Report
             if (string.IsNullOrEmpty(processID))
                 return;
             ParamRow["ProcessID"] = processID;
-            Call(() => adapterSaveProcessTask(), () => "Saved as task " + ParamRow["ProcessTaskNum"] + " of process set " + processID);
+            Call(() => adapterSaveProcessTask(), () => "Saved as task " + LastNumber("ProcessTasks", processID + "-") + " of process set " + processID);
         }
 
         public void GetParamTaskDef(string processCompany, string processSystemCode, string processID, int taskNum)
@@ -106,6 +107,9 @@ namespace Ice.Lib.Report
         {
             Call(() => adapterGetParamsFromAgent(agentID, angetSchedNum, agentTaskNum), () => "Agent task " + agentTaskNum + " opened");
         }
+
+        /// <summary>The number of the server's newest record of a kind, which the server keeps to itself.</summary>
+        private int LastNumber(string kind, string prefix) => Database.Open((Session)Session).Next(kind, prefix) - 1;
 
         private DataRow ParamRow => ReportParmsView.dataView[ReportParmsView.Row].Row;
 

@@ -155,13 +155,22 @@ namespace Erp.Proxy.Rpt
             Db.Save("Submitted", Db.Next("Submitted", "").ToString(), ds);
         }
 
-        /// <summary>Records an agent task (a new one, or the one the parameters name) and gives its number.</summary>
+        /// <summary>Records an agent task (a new one, or the one the parameters name) on its own copy of what it is sent.</summary>
         public void SubmitToAgent(StockStatusReportDataSet ds, string agentID, long agentSchedNum, int agentTaskNum, string programID)
         {
+            ds = Copy(ds);
             DataRow row = ds.StockStatusReportParam.Rows[0];
             row["AgentID"] = agentID;
             row["AgentTaskNum"] = agentTaskNum > 0 ? agentTaskNum : Db.Next("AgentTasks", "");
             Db.Save("AgentTasks", row["AgentTaskNum"].ToString(), ds);
+        }
+
+        /// <summary>What the server works on: its own copy of what it is sent, as a call across the wire gives it.</summary>
+        private static StockStatusReportDataSet Copy(StockStatusReportDataSet ds)
+        {
+            StockStatusReportDataSet copy = new StockStatusReportDataSet();
+            copy.Merge(ds);
+            return copy;
         }
 
         public StockStatusReportDataSet GetParamsFromAgent(string agentID, long agentSchedNum, int agentTaskNum)
@@ -188,9 +197,10 @@ namespace Erp.Proxy.Rpt
             Db.Remove("Defaults", Session.UserID + "-" + ReportID);
         }
 
-        /// <summary>Stores the parameters as the next task of the process set they name.</summary>
+        /// <summary>Stores a copy of the parameters as the next task of the process set they name.</summary>
         public void SaveProcessTask(string programID, StockStatusReportDataSet ds)
         {
+            ds = Copy(ds);
             DataRow row = ds.StockStatusReportParam.Rows[0];
             string prefix = row["ProcessID"] + "-";
             row["ProcessTaskNum"] = Db.Next("ProcessTasks", prefix);

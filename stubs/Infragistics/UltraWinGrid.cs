@@ -205,11 +205,13 @@ namespace Infragistics.Win.UltraWinGrid
         }
     }
 
-    /// <summary>A drop-down list over DataSource; Value is the ValueMember of the chosen row.</summary>
+    /// <summary>A drop-down list of its DataSource's rows, refilled when they change; Value is the ValueMember of the chosen row.</summary>
     public class UltraCombo : ComboBox, ISupportInitialize
     {
         private object value;
         private bool selecting;
+        private object dataSource;
+        private IBindingList list;
 
         public UltraCombo()
         {
@@ -250,28 +252,46 @@ namespace Infragistics.Win.UltraWinGrid
             selecting = false;
         }
 
+        /// <summary>The rows listed; the combo keeps its Value while they are emptied and refilled.</summary>
         public new object DataSource
         {
-            get { return base.DataSource; }
-            set { Rebind(() => base.DataSource = value); }
+            get { return dataSource; }
+            set
+            {
+                if (list != null)
+                    list.ListChanged -= List_ListChanged;
+                dataSource = value;
+                list = (value is IListSource listSource ? listSource.GetList() : value) as IBindingList;
+                if (list != null)
+                    list.ListChanged += List_ListChanged;
+                FillItems();
+            }
         }
 
         public new string DisplayMember
         {
             get { return base.DisplayMember; }
-            set { Rebind(() => base.DisplayMember = value); }
+            set { base.DisplayMember = value; FillItems(); }
         }
 
         public new string ValueMember
         {
             get { return base.ValueMember; }
-            set { Rebind(() => base.ValueMember = value); }
+            set { base.ValueMember = value; FillItems(); }
         }
 
-        private void Rebind(Action change)
+        private void List_ListChanged(object sender, ListChangedEventArgs e)
+        {
+            FillItems();
+        }
+
+        private void FillItems()
         {
             selecting = true;
-            change();
+            Items.Clear();
+            if (list != null)
+                foreach (object item in list)
+                    Items.Add(item);
             selecting = false;
             ShowValue();
         }
