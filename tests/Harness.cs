@@ -158,7 +158,33 @@ namespace StockStatusReport.Tests
 
         /// <summary>The codes in a filter grid.</summary>
         public string[] Grid(string grid, string column) =>
-            Find<UltraGrid>(grid).Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value.ToString()).ToArray();
+            Find<UltraGrid>(grid).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
+
+        /// <summary>Clicks a row's first shown cell with the mouse, as a user would.</summary>
+        public void ClickCell(string grid, int row)
+        {
+            UltraGrid control = Find<UltraGrid>(grid);
+            DataGridViewCell cell = control.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            System.Drawing.Rectangle bounds = control.GetCellDisplayRectangle(cell.ColumnIndex, row, false);
+            IntPtr point = (IntPtr)((bounds.Top + bounds.Height / 2) << 16 | (bounds.Left + bounds.Width / 2));
+            Send(control, 0x201, (IntPtr)1, point);
+            Send(control, 0x202, IntPtr.Zero, point);
+        }
+
+        /// <summary>Presses a key: it reaches the control that has the focus, if any.</summary>
+        public void Press(Keys key)
+        {
+            Control focused = All(Form).FirstOrDefault(c => c.Focused);
+            if (focused != null)
+                Send(focused, 0x100, (IntPtr)key, IntPtr.Zero);
+        }
+
+        private static void Send(Control control, int msg, IntPtr wParam, IntPtr lParam)
+        {
+            object[] message = { Message.Create(control.Handle, msg, wParam, lParam) };
+            typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, message);
+            Application.DoEvents();
+        }
 
         /// <summary>Types a value into the current row's cell, as a user would.</summary>
         public void Type(string grid, string column, string value)

@@ -117,14 +117,11 @@ namespace StockStatusReport.Tests
                 h.Open();
                 h.Sheet("filter", "warehouse");
                 h.Choose("btnWarehseList", "MAIN", "EAST");
-                var grid = h.Find<Infragistics.Win.UltraWinGrid.UltraGrid>("grdWarehse");
-                grid.Focus();
-                grid.CurrentCell = grid.Rows[0].Cells["WarehouseCode"];
-                h.Click("DeleteTool");
-                Assert.Equal(new[] { "EAST" }, h.Grid("grdWarehse", "WarehouseCode"));
+                h.ClickCell("grdWarehse", 1);
+                h.Press(Keys.Delete);
+                Assert.Equal(new[] { "MAIN" }, h.Grid("grdWarehse", "WarehouseCode"));
                 Assert.Equal("Some Selected", h.Text("txtWarehouses"));
-                grid.DeleteSelectedRows();
-                Application.DoEvents();
+                h.Click("DeleteTool");
                 Assert.Empty(h.Grid("grdWarehse", "WarehouseCode"));
                 Assert.Equal("All Selected", h.Text("txtWarehouses"));
             });
@@ -277,8 +274,7 @@ namespace StockStatusReport.Tests
                 h.Find<CheckBox>("chkPurchasedParts").Checked = false;
                 h.Choose("btnPartclassList", "RAW");
                 h.Click("NewTool");
-                var grid = h.Find<Infragistics.Win.UltraWinGrid.UltraGrid>("grdPartclass");
-                grid.CurrentCell = grid.Rows[1].Cells["ClassID"];
+                h.ClickCell("grdPartclass", 1);
                 h.Click("DeleteTool");
                 h.Click("ClearTool");
                 Assert.Empty(h.Grid("grdPartclass", "ClassID"));

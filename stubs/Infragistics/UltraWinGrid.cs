@@ -68,6 +68,7 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraGrid : DataGridView
     {
         private IBindingList boundList;
+        private DataTable boundTable;
         private CurrencyManager currency;
 
         public UltraGrid()
@@ -118,6 +119,14 @@ namespace Infragistics.Win.UltraWinGrid
                 BindingContext[DataSource, DataMember].RemoveAt(CurrentRow.Index);
         }
 
+        /// <summary>A click gives the grid the keyboard, also where no window manager activates the form again after a dialog.</summary>
+        protected override void OnMouseDown(MouseEventArgs e)
+        {
+            if (!Focused)
+                Focus();
+            base.OnMouseDown(e);
+        }
+
         protected override bool ProcessDataGridViewKey(KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Insert && !IsCurrentCellInEditMode)
@@ -141,6 +150,17 @@ namespace Infragistics.Win.UltraWinGrid
             boundList = source as IBindingList;
             if (boundList != null)
                 boundList.ListChanged += BoundList_ListChanged;
+            if (boundTable != null)
+            {
+                boundTable.RowDeleting -= BoundTable_RowDeleting;
+                boundTable.TableClearing -= BoundTable_TableClearing;
+            }
+            boundTable = ((boundList as BindingSource)?.List as DataView ?? boundList as DataView)?.Table;
+            if (boundTable != null)
+            {
+                boundTable.RowDeleting += BoundTable_RowDeleting;
+                boundTable.TableClearing += BoundTable_TableClearing;
+            }
             base.OnDataSourceChanged(e);
             ApplyBandLayout();
             if (currency != null)
@@ -173,6 +193,23 @@ namespace Infragistics.Win.UltraWinGrid
             int position = currency?.Position ?? -1;
             if (position >= 0 && position < Rows.Count && CurrentRow?.Index != position)
                 CurrentCell = Rows[position].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
+        }
+
+        private void BoundTable_RowDeleting(object sender, DataRowChangeEventArgs e)
+        {
+            DropEdit();
+        }
+
+        private void BoundTable_TableClearing(object sender, DataTableClearEventArgs e)
+        {
+            DropEdit();
+        }
+
+        /// <summary>An edit in progress is dropped before its source's rows go, so that the grid can move its current cell off them.</summary>
+        private void DropEdit()
+        {
+            if (IsCurrentCellInEditMode)
+                CancelEdit();
         }
 
         private void BoundList_ListChanged(object sender, ListChangedEventArgs e)
