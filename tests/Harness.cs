@@ -160,12 +160,12 @@ namespace StockStatusReport.Tests
         public string[] Grid(string grid, string column) =>
             Find<UltraGrid>(grid).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[column].Value)).ToArray();
 
-        /// <summary>Clicks a row's first shown cell with the mouse, as a user would.</summary>
-        public void ClickCell(string grid, int row)
+        /// <summary>Clicks a row's first shown cell, or its header, with the mouse, as a user would.</summary>
+        public void ClickRow(string grid, int row, bool header = false)
         {
             UltraGrid control = Find<UltraGrid>(grid);
             DataGridViewCell cell = control.Rows[row].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-            System.Drawing.Rectangle bounds = control.GetCellDisplayRectangle(cell.ColumnIndex, row, false);
+            System.Drawing.Rectangle bounds = control.GetCellDisplayRectangle(header ? -1 : cell.ColumnIndex, row, false);
             IntPtr point = (IntPtr)((bounds.Top + bounds.Height / 2) << 16 | (bounds.Left + bounds.Width / 2));
             Send(control, 0x201, (IntPtr)1, point);
             Send(control, 0x202, IntPtr.Zero, point);

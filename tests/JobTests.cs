@@ -117,7 +117,7 @@ namespace StockStatusReport.Tests
                 h.Open();
                 h.Sheet("filter", "warehouse");
                 h.Choose("btnWarehseList", "MAIN", "EAST");
-                h.ClickCell("grdWarehse", 1);
+                h.ClickRow("grdWarehse", 1, header: true);
                 h.Press(Keys.Delete);
                 Assert.Equal(new[] { "MAIN" }, h.Grid("grdWarehse", "WarehouseCode"));
                 Assert.Equal("Some Selected", h.Text("txtWarehouses"));
@@ -274,7 +274,7 @@ namespace StockStatusReport.Tests
                 h.Find<CheckBox>("chkPurchasedParts").Checked = false;
                 h.Choose("btnPartclassList", "RAW");
                 h.Click("NewTool");
-                h.ClickCell("grdPartclass", 1);
+                h.ClickRow("grdPartclass", 1);
                 h.Click("DeleteTool");
                 h.Click("ClearTool");
                 Assert.Empty(h.Grid("grdPartclass", "ClassID"));

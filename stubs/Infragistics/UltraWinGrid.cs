@@ -119,11 +119,15 @@ namespace Infragistics.Win.UltraWinGrid
                 BindingContext[DataSource, DataMember].RemoveAt(CurrentRow.Index);
         }
 
-        /// <summary>A click gives the grid the keyboard, also where no window manager activates the form again after a dialog.</summary>
+        /// <summary>A click gives the grid the keyboard, also where no window manager activates the form again after a dialog;
+        /// a click on a row's header makes that row the current one.</summary>
         protected override void OnMouseDown(MouseEventArgs e)
         {
             if (!Focused)
                 Focus();
+            HitTestInfo hit = HitTest(e.X, e.Y);
+            if (hit.Type == DataGridViewHitTestType.RowHeader)
+                CurrentCell = FirstShownCell(hit.RowIndex);
             base.OnMouseDown(e);
         }
 
@@ -192,8 +196,10 @@ namespace Infragistics.Win.UltraWinGrid
         {
             int position = currency?.Position ?? -1;
             if (position >= 0 && position < Rows.Count && CurrentRow?.Index != position)
-                CurrentCell = Rows[position].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
+                CurrentCell = FirstShownCell(position);
         }
+
+        private DataGridViewCell FirstShownCell(int row) => Rows[row].Cells.Cast<DataGridViewCell>().FirstOrDefault(c => c.Visible);
 
         private void BoundTable_RowDeleting(object sender, DataRowChangeEventArgs e)
         {
