@@ -199,6 +199,12 @@ namespace StockStatusReport.Tests
                 Assert.Equal(new[] { "BOLT" }, h.Grid("grdPart", "PartNum"));
                 Assert.Equal("Nightly", h.Text("cboSchedule"));
                 Assert.False(h.Find<Control>("cboSchedule").Enabled);
+
+                // A fresh adapter, whose parameter table is still empty, takes the task's parameters too.
+                var adapter = new Erp.Adapters.StockStatusReportAdapter(new Ice.Lib.App.Launch { Session = new Ice.Core.Session("tester", h.Folder, "C1", "P1") });
+                adapter.BOConnect();
+                adapter.GetParamsFromAgent("SystemTaskAgent", 5, 2);
+                Assert.Equal("NUT", adapter.ReportData.StockStatusReportParam.Rows[0]["PartList"]);
             });
         }
 

@@ -121,7 +121,7 @@ namespace Erp.Adapters
 
                 #region Data Merge
 
-                if (reportData.StockStatusReportParam.Count > 0)
+                if (localData.StockStatusReportParam.Count > 0)
                 {
                     reportData.Clear();
                     reportData.Merge(localData, false, MissingSchemaAction.Ignore);

@@ -61,6 +61,7 @@ namespace Erp.UI.Rpt.StockStatusReport
             ultraGridColumn5.Header.VisiblePosition = 3;
             ultraGridColumn5.Hidden = true;
             ultraGridColumn27.Header.VisiblePosition = 4;
+            ultraGridColumn27.Hidden = true;
             ultraGridColumn28.Header.VisiblePosition = 6;
             ultraGridColumn28.Hidden = true;
             ultraGridBand1.Columns.AddRange(new object[] {
