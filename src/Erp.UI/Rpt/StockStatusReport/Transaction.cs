@@ -30,22 +30,22 @@ namespace Erp.UI.Rpt.StockStatusReport
 
     private void setupRowRules()
     {
-      RowRule rowRule1 = new RowRule((object) "AgentSchedNum", RuleCondition.Equals, (object) 0);
-      rowRule1.AddAction(RuleAction.AddControlSettings((object) this, "ReportParam.RecurringTask", SettingStyle.Disabled));
-      this.ReportParmsView.AddRowRule(rowRule1);
-      RowRule rowRule2 = new RowRule((object) "SortOptions", RuleCondition.Equals, (object) "P");
-      rowRule2.AddAction(RuleAction.AddControlSettings((object) this, "ReportParam.SummaryOnly", SettingStyle.Required));
-      this.ReportParmsView.AddRowRule(rowRule2);
-      RowRule rowRule3 = new RowRule((object) "SortOptions", RuleCondition.Equals, (object) "W");
-      rowRule3.AddAction(RuleAction.AddControlSettings((object) this, "ReportParam.ActivityFromCutoffDate", SettingStyle.Required));
-      this.ReportParmsView.AddRowRule(rowRule3);
-      RowRule rowRule4 = new RowRule((object) "AgentTaskNum", RuleCondition.GreaterThan, (object) 0);
-      rowRule4.AddAction(RuleAction.AddControlSettings((object) this, "ReportParam.AgentSchedNum", SettingStyle.Disabled));
-      this.ReportParmsView.AddRowRule(rowRule4);
-      RowRule rowRule5 = new RowRule((object) null, new RowRuleConditionDelegate(this.hasContractList), (object) null);
-      rowRule5.AddAction(RuleAction.AddControlSettings((object) this, "ReportParam.IncludePlanningContract", SettingStyle.Disabled));
-      rowRule5.AddAction(RuleAction.SetColumnValue((object) this, "ReportParam.IncludePlanningContract", (object) true));
-      this.ReportParmsView.AddRowRule(rowRule5);
+      RowRule noScheduleRule = new RowRule("AgentSchedNum", RuleCondition.Equals, 0);
+      noScheduleRule.AddAction(RuleAction.AddControlSettings(this, "ReportParam.RecurringTask", SettingStyle.Disabled));
+      this.ReportParmsView.AddRowRule(noScheduleRule);
+      RowRule partSortRule = new RowRule("SortOptions", RuleCondition.Equals, "P");
+      partSortRule.AddAction(RuleAction.AddControlSettings(this, "ReportParam.SummaryOnly", SettingStyle.Required));
+      this.ReportParmsView.AddRowRule(partSortRule);
+      RowRule warehouseSortRule = new RowRule("SortOptions", RuleCondition.Equals, "W");
+      warehouseSortRule.AddAction(RuleAction.AddControlSettings(this, "ReportParam.ActivityFromCutoffDate", SettingStyle.Required));
+      this.ReportParmsView.AddRowRule(warehouseSortRule);
+      RowRule agentTaskRule = new RowRule("AgentTaskNum", RuleCondition.GreaterThan, 0);
+      agentTaskRule.AddAction(RuleAction.AddControlSettings(this, "ReportParam.AgentSchedNum", SettingStyle.Disabled));
+      this.ReportParmsView.AddRowRule(agentTaskRule);
+      RowRule contractListRule = new RowRule(null, new RowRuleConditionDelegate(this.hasContractList), null);
+      contractListRule.AddAction(RuleAction.AddControlSettings(this, "ReportParam.IncludePlanningContract", SettingStyle.Disabled));
+      contractListRule.AddAction(RuleAction.SetColumnValue(this, "ReportParam.IncludePlanningContract", true));
+      this.ReportParmsView.AddRowRule(contractListRule);
     }
 
     private bool hasContractList(object arg1, object arg2)
@@ -55,26 +55,26 @@ namespace Erp.UI.Rpt.StockStatusReport
 
     public override void TransactionLoad()
     {
-      this.adapter = new StockStatusReportAdapter((EpiTransaction) this);
-      this.PreTransactionLoad((object) this);
-      this.setTableKey((DataTable) this.dsWarehseList.WarehseList, "WarehouseCode");
-      this.loadEpiDataView(this.warehseListView, "warehseList", (DataTable) this.dsWarehseList.WarehseList, false);
-      this.setTableKey((DataTable) this.dsPartclassList.PartClassList, "ClassID");
-      this.loadEpiDataView(this.partclassListView, "partclassList", (DataTable) this.dsPartclassList.PartClassList, false);
-      this.setTableKey((DataTable) this.dsPartList.PartList, "PartNum");
-      this.loadEpiDataView(this.partListView, "partList", (DataTable) this.dsPartList.PartList, false);
-      this.setTableKey((DataTable) this.dsContractList.PlanContractHdrList, "ContractID");
-      this.loadEpiDataView(this.contractListView, "contractList", (DataTable) this.dsContractList.PlanContractHdrList, false);
-      this.loadEpiDataView(this.ReportParmsView, "ReportParam", (DataTable) this.adapter.ReportData.StockStatusReportParam, false);
+      this.adapter = new StockStatusReportAdapter(this);
+      this.PreTransactionLoad(this);
+      this.setTableKey(this.dsWarehseList.WarehseList, "WarehouseCode");
+      this.loadEpiDataView(this.warehseListView, "warehseList", this.dsWarehseList.WarehseList, false);
+      this.setTableKey(this.dsPartclassList.PartClassList, "ClassID");
+      this.loadEpiDataView(this.partclassListView, "partclassList", this.dsPartclassList.PartClassList, false);
+      this.setTableKey(this.dsPartList.PartList, "PartNum");
+      this.loadEpiDataView(this.partListView, "partList", this.dsPartList.PartList, false);
+      this.setTableKey(this.dsContractList.PlanContractHdrList, "ContractID");
+      this.loadEpiDataView(this.contractListView, "contractList", this.dsContractList.PlanContractHdrList, false);
+      this.loadEpiDataView(this.ReportParmsView, "ReportParam", this.adapter.ReportData.StockStatusReportParam, false);
       this.adapter.BOConnect();
-      this.AdapterList.Add((object) this.adapter);
+      this.AdapterList.Add(this.adapter);
       this.SetupCallContext();
       this.dsWarehseList.WarehseList.ColumnChanging += new DataColumnChangeEventHandler(this.LookupTable_ColumnChanging);
       this.dsPartclassList.PartClassList.ColumnChanging += new DataColumnChangeEventHandler(this.LookupTable_ColumnChanging);
       this.dsPartList.PartList.ColumnChanging += new DataColumnChangeEventHandler(this.LookupTable_ColumnChanging);
       this.dsContractList.PlanContractHdrList.ColumnChanging += new DataColumnChangeEventHandler(this.LookupTable_ColumnChanging);
       this.adapter.ReportData.StockStatusReportParam.ColumnChanged += new DataColumnChangeEventHandler(this.ReportParms_ColumnChanged);
-      this.StyleList = (DataTable) this.adapter.ReportData.ReportStyle;
+      this.StyleList = this.adapter.ReportData.ReportStyle;
       this.GetNewParameters();
       this.setupRowRules();
     }
@@ -157,7 +157,7 @@ namespace Erp.UI.Rpt.StockStatusReport
       if (this.ReportParmsView.dataView.Count > 0)
       {
         this.loadParms();
-        this.ReportParmsView.Notify(new EpiNotifyArgs((object) this, this.ReportParmsView.Row, this.ReportParmsView.Column));
+        this.ReportParmsView.Notify(new EpiNotifyArgs(this, this.ReportParmsView.Row, this.ReportParmsView.Column));
       }
       return defaults;
     }
@@ -195,22 +195,22 @@ namespace Erp.UI.Rpt.StockStatusReport
 
     private void preSubmit()
     {
-      string whList = EpiReportFunctions.CreateList((DataTable) this.dsWarehseList.WarehseList, "WarehouseCode");
-      string classList = EpiReportFunctions.CreateList((DataTable) this.dsPartclassList.PartClassList, "ClassID");
-      string partList = EpiReportFunctions.CreateList((DataTable) this.dsPartList.PartList, "PartNum");
-      string contractList = EpiReportFunctions.CreateList((DataTable) this.dsContractList.PlanContractHdrList, "ContractID");
+      string whList = EpiReportFunctions.CreateList(this.dsWarehseList.WarehseList, "WarehouseCode");
+      string classList = EpiReportFunctions.CreateList(this.dsPartclassList.PartClassList, "ClassID");
+      string partList = EpiReportFunctions.CreateList(this.dsPartList.PartList, "PartNum");
+      string contractList = EpiReportFunctions.CreateList(this.dsContractList.PlanContractHdrList, "ContractID");
       this.TranBeginEdit();
-      this.ReportParmsView.dataView[this.ReportParmsView.Row]["WHList"] = (object) whList;
-      this.ReportParmsView.dataView[this.ReportParmsView.Row]["ClassList"] = (object) classList;
-      this.ReportParmsView.dataView[this.ReportParmsView.Row]["PartList"] = (object) partList;
-      this.ReportParmsView.dataView[this.ReportParmsView.Row]["ContractList"] = (object) contractList;
+      this.ReportParmsView.dataView[this.ReportParmsView.Row]["WHList"] = whList;
+      this.ReportParmsView.dataView[this.ReportParmsView.Row]["ClassList"] = classList;
+      this.ReportParmsView.dataView[this.ReportParmsView.Row]["PartList"] = partList;
+      this.ReportParmsView.dataView[this.ReportParmsView.Row]["ContractList"] = contractList;
       this.TranEndEdit(this.ReportParmsView.dataView[this.ReportParmsView.Row]);
     }
 
     private bool LookupPart(bool showSearch, string tableID, string loadString)
     {
       bool Found = false;
-      bool flag1 = false;
+      bool loadingList = false;
       string whereClauseAdditional = "";
       try
       {
@@ -226,25 +226,25 @@ namespace Erp.UI.Rpt.StockStatusReport
           {
             loadString = loadString.Replace("'", "''").Replace("~", "','");
             whereClauseAdditional = "PartNum IN ('" + loadString + "')";
-            flag1 = true;
+            loadingList = true;
           }
         }
-        DataSet dataSet = SearchFunctions.listLookup((object) this, "PartAdapter", ref Found, showSearch, whereClauseAdditional, true);
+        DataSet dataSet = SearchFunctions.listLookup(this, "PartAdapter", ref Found, showSearch, whereClauseAdditional, true);
         if (Found)
         {
-          if (showSearch || flag1)
+          if (showSearch || loadingList)
           {
             this.TranBeginEdit();
             this.dsPartList.Clear();
             this.dsPartList.Merge(dataSet, true, MissingSchemaAction.Ignore);
             this.TranEndEdit(this.partListView.dataView[this.partListView.dataView.Count - 1]);
-            this.partListView.Notify(new EpiNotifyArgs((object) this, this.partListView.dataView.Count - 1, EpiTransaction.NotifyType.Initialize));
-            this.ReportParmsView.Notify(new EpiNotifyArgs((object) this, this.ReportParmsView.Row, this.ReportParmsView.Column));
+            this.partListView.Notify(new EpiNotifyArgs(this, this.partListView.dataView.Count - 1, EpiTransaction.NotifyType.Initialize));
+            this.ReportParmsView.Notify(new EpiNotifyArgs(this, this.ReportParmsView.Row, this.ReportParmsView.Column));
           }
           else if (this.partListView.HasRow)
           {
             this.TranBeginEdit();
-            foreach (DataColumn column in (InternalDataCollectionBase) dataSet.Tables[0].Columns)
+            foreach (DataColumn column in dataSet.Tables[0].Columns)
             {
               if (this.dsPartList.PartList.Columns.Contains(column.ColumnName))
                 this.partListView.dataView[this.partListView.Row][column.ColumnName] = dataSet.Tables[0].Rows[0][column.ColumnName];
@@ -264,7 +264,7 @@ namespace Erp.UI.Rpt.StockStatusReport
     private bool LookupContract(bool showSearch, string tableID, string loadString)
     {
       bool Found = false;
-      bool flag1 = false;
+      bool loadingList = false;
       string whereClauseAdditional = "";
       string fixedWhereClause = "Active = true And Approved = true";
       try
@@ -282,25 +282,25 @@ namespace Erp.UI.Rpt.StockStatusReport
           {
             loadString = loadString.Replace("'", "''").Replace("~", "','");
             whereClauseAdditional = fixedWhereClause + " and ContractID IN ('" + loadString + "')";
-            flag1 = true;
+            loadingList = true;
           }
         }
-        DataSet dataSet = SearchFunctions.listLookup((object) this, "PlanContractAdapter", ref Found, showSearch, whereClauseAdditional, true);
+        DataSet dataSet = SearchFunctions.listLookup(this, "PlanContractAdapter", ref Found, showSearch, whereClauseAdditional, true);
         if (Found)
         {
-          if (showSearch || flag1)
+          if (showSearch || loadingList)
           {
             this.TranBeginEdit();
             this.dsContractList.Clear();
             this.dsContractList.Merge(dataSet, true, MissingSchemaAction.Ignore);
             this.TranEndEdit(this.contractListView.dataView[this.contractListView.dataView.Count - 1]);
-            this.contractListView.Notify(new EpiNotifyArgs((object) this, this.contractListView.dataView.Count - 1, EpiTransaction.NotifyType.Initialize));
-            this.ReportParmsView.Notify(new EpiNotifyArgs((object) this, this.ReportParmsView.Row, this.ReportParmsView.Column));
+            this.contractListView.Notify(new EpiNotifyArgs(this, this.contractListView.dataView.Count - 1, EpiTransaction.NotifyType.Initialize));
+            this.ReportParmsView.Notify(new EpiNotifyArgs(this, this.ReportParmsView.Row, this.ReportParmsView.Column));
           }
           else if (this.contractListView.HasRow)
           {
             this.TranBeginEdit();
-            foreach (DataColumn column in (InternalDataCollectionBase) dataSet.Tables[0].Columns)
+            foreach (DataColumn column in dataSet.Tables[0].Columns)
             {
               if (this.dsContractList.PlanContractHdrList.Columns.Contains(column.ColumnName))
                 this.contractListView.dataView[this.contractListView.Row][column.ColumnName] = dataSet.Tables[0].Rows[0][column.ColumnName];
@@ -320,7 +320,7 @@ namespace Erp.UI.Rpt.StockStatusReport
     private bool LookupPartclass(bool showSearch, string tableID, string loadString)
     {
       bool Found = false;
-      bool flag1 = false;
+      bool loadingList = false;
       string whereClauseAdditional = "";
       try
       {
@@ -336,25 +336,25 @@ namespace Erp.UI.Rpt.StockStatusReport
           {
             loadString = loadString.Replace("'", "''").Replace("~", "','");
             whereClauseAdditional = "ClassID IN ('" + loadString + "')";
-            flag1 = true;
+            loadingList = true;
           }
         }
-        DataSet dataSet = SearchFunctions.listLookup((object) this, "PartClassAdapter", ref Found, showSearch, whereClauseAdditional, true);
+        DataSet dataSet = SearchFunctions.listLookup(this, "PartClassAdapter", ref Found, showSearch, whereClauseAdditional, true);
         if (Found)
         {
-          if (showSearch || flag1)
+          if (showSearch || loadingList)
           {
             this.TranBeginEdit();
             this.dsPartclassList.Clear();
             this.dsPartclassList.Merge(dataSet, true, MissingSchemaAction.Ignore);
             this.TranEndEdit(this.partclassListView.dataView[this.partclassListView.dataView.Count - 1]);
-            this.partclassListView.Notify(new EpiNotifyArgs((object) this, this.partclassListView.dataView.Count - 1, EpiTransaction.NotifyType.Initialize));
-            this.ReportParmsView.Notify(new EpiNotifyArgs((object) this, this.ReportParmsView.Row, this.ReportParmsView.Column));
+            this.partclassListView.Notify(new EpiNotifyArgs(this, this.partclassListView.dataView.Count - 1, EpiTransaction.NotifyType.Initialize));
+            this.ReportParmsView.Notify(new EpiNotifyArgs(this, this.ReportParmsView.Row, this.ReportParmsView.Column));
           }
           else if (this.partclassListView.HasRow)
           {
             this.TranBeginEdit();
-            foreach (DataColumn column in (InternalDataCollectionBase) dataSet.Tables[0].Columns)
+            foreach (DataColumn column in dataSet.Tables[0].Columns)
             {
               if (this.dsPartclassList.PartClassList.Columns.Contains(column.ColumnName))
                 this.partclassListView.dataView[this.partclassListView.Row][column.ColumnName] = dataSet.Tables[0].Rows[0][column.ColumnName];
@@ -374,7 +374,7 @@ namespace Erp.UI.Rpt.StockStatusReport
     private bool LookupWarehse(bool showSearch, string tableID, string loadString, out string DBWarehouseCode)
     {
       bool Found = false;
-      bool flag1 = false;
+      bool loadingList = false;
       string whereClauseAdditional = "";
       DBWarehouseCode = tableID;
       try
@@ -391,39 +391,38 @@ namespace Erp.UI.Rpt.StockStatusReport
           {
             loadString = loadString.Replace("'", "''").Replace("~", "','");
             whereClauseAdditional = "WarehouseCode IN ('" + loadString + "')";
-            flag1 = true;
+            loadingList = true;
           }
         }
         if (this.Session is Session session && session.PlantID.Length > 0)
         {
-          string str2;
-          if (whereClauseAdditional.ToString() != string.Empty)
+          string plantClause;
+          if (whereClauseAdditional != string.Empty)
           {
-            str2 = " and Plant = '" + session.PlantID.Replace("'", "''") + "'";
+            plantClause = " and Plant = '" + session.PlantID.Replace("'", "''") + "'";
           }
           else
           {
-            str2 = "Plant = '" + session.PlantID.Replace("'", "''") + "'";
+            plantClause = "Plant = '" + session.PlantID.Replace("'", "''") + "'";
           }
-          string str4 = str2;
-          whereClauseAdditional += str4;
+          whereClauseAdditional += plantClause;
         }
-        DataSet dataSet = SearchFunctions.listLookup((object) this, "WarehseAdapter", ref Found, showSearch, whereClauseAdditional, true);
+        DataSet dataSet = SearchFunctions.listLookup(this, "WarehseAdapter", ref Found, showSearch, whereClauseAdditional, true);
         if (Found)
         {
-          if (showSearch || flag1)
+          if (showSearch || loadingList)
           {
             this.TranBeginEdit();
             this.dsWarehseList.Clear();
             this.dsWarehseList.Merge(dataSet, true, MissingSchemaAction.Ignore);
             this.TranEndEdit(this.warehseListView.dataView[this.warehseListView.dataView.Count - 1]);
-            this.warehseListView.Notify(new EpiNotifyArgs((object) this, this.warehseListView.dataView.Count - 1, EpiTransaction.NotifyType.Initialize));
-            this.ReportParmsView.Notify(new EpiNotifyArgs((object) this, this.ReportParmsView.Row, this.ReportParmsView.Column));
+            this.warehseListView.Notify(new EpiNotifyArgs(this, this.warehseListView.dataView.Count - 1, EpiTransaction.NotifyType.Initialize));
+            this.ReportParmsView.Notify(new EpiNotifyArgs(this, this.ReportParmsView.Row, this.ReportParmsView.Column));
           }
           else if (this.warehseListView.HasRow)
           {
             this.TranBeginEdit();
-            foreach (DataColumn column in (InternalDataCollectionBase) dataSet.Tables[0].Columns)
+            foreach (DataColumn column in dataSet.Tables[0].Columns)
             {
               if (this.dsWarehseList.WarehseList.Columns.Contains(column.ColumnName))
                 this.warehseListView.dataView[this.warehseListView.Row][column.ColumnName] = dataSet.Tables[0].Rows[0][column.ColumnName];
@@ -457,29 +456,29 @@ namespace Erp.UI.Rpt.StockStatusReport
       switch (ea.Column.Table.TableName)
       {
         case "WarehseList":
-          if (this.TransChangeData || !(ea.Column.ColumnName == "WarehouseCode"))
+          if (this.TransChangeData || ea.Column.ColumnName != "WarehouseCode")
             break;
           string DBWarehouseCode = ea.ProposedValue.ToString();
           if (!this.LookupWarehse(false, ea.ProposedValue.ToString(), "", out DBWarehouseCode))
             throw new UIException();
-          ea.ProposedValue = (object) DBWarehouseCode;
+          ea.ProposedValue = DBWarehouseCode;
           break;
         case "PartClassList":
-          if (this.TransChangeData || !(ea.Column.ColumnName == "ClassID"))
+          if (this.TransChangeData || ea.Column.ColumnName != "ClassID")
             break;
           if (!this.LookupPartclass(false, ea.ProposedValue.ToString(), ""))
             throw new UIException();
           ea.ProposedValue = this.partclassListView.dataView[this.partclassListView.Row]["ClassID"];
           break;
         case "PartList":
-          if (this.TransChangeData || !(ea.Column.ColumnName == "PartNum"))
+          if (this.TransChangeData || ea.Column.ColumnName != "PartNum")
             break;
           if (!this.LookupPart(false, ea.ProposedValue.ToString(), ""))
             throw new UIException();
           ea.ProposedValue = this.partListView.dataView[this.partListView.Row]["PartNum"];
           break;
         case "PlanContractHdrList":
-          if (this.TransChangeData || !(ea.Column.ColumnName == "ContractID"))
+          if (this.TransChangeData || ea.Column.ColumnName != "ContractID")
             break;
           if (!this.LookupContract(false, ea.ProposedValue.ToString(), ""))
             throw new UIException();
@@ -491,12 +490,11 @@ namespace Erp.UI.Rpt.StockStatusReport
     private void ReportParms_ColumnChanged(object sender, DataColumnChangeEventArgs ea)
     {
       ea.Row.EndEdit();
-      string columnName = ea.Column.ColumnName;
-      if (!(columnName == "AgentSchedNum"))
+      if (ea.Column.ColumnName != "AgentSchedNum")
         return;
-      if (Convert.ToInt64(ea.ProposedValue) == 0L)
-        ea.Row["RecurringTask"] = (object) false;
-      this.ReportParmsView.Notify(new EpiNotifyArgs((object) this, this.ReportParmsView.Row, this.ReportParmsView.Column));
+      if (Convert.ToInt64(ea.ProposedValue) == 0)
+        ea.Row["RecurringTask"] = false;
+      this.ReportParmsView.Notify(new EpiNotifyArgs(this, this.ReportParmsView.Row, this.ReportParmsView.Column));
     }
 
     private void clearFilters()
