@@ -76,10 +76,10 @@ namespace Erp.Adapters
 
                 isConnected = true;
             }
-            catch (Exception async_exception)
+            catch (Exception ex)
             {
                 returnValue = false;
-                throw async_exception;
+                throw ex;
             }
             return returnValue;
         }

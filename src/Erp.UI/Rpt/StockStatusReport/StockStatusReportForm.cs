@@ -12,7 +12,6 @@ using Ice.Lib.ExtendedProps;
 using Ice.Lib.Report;
 using Ice.UI.FormFunctions;
 using Ice; 
-using Erp.UI.Rpt.StockStatusReport;
 using Erp.Contracts.Rpt.StockStatusReport;
 namespace Erp.UI.Rpt.StockStatusReport
 {
@@ -63,7 +62,7 @@ namespace Erp.UI.Rpt.StockStatusReport
         {
             try
             {
-                switch (Ice.Lib.Framework.FormFunctions.GetActiveSheetKey((Ice.Lib.Framework.EpiDockManagerPanel)mainPanel1))
+                switch (Ice.Lib.Framework.FormFunctions.GetActiveSheetKey(mainPanel1))
                 {
                     case "warehouse":
                         trans.GetNewRecord("warehseList");

@@ -10,8 +10,8 @@ using Xunit;
 
 namespace StockStatusReport.Tests
 {
-    /// <summary>One test a job of shared/JOBS.md, through Launch, the transaction and the form.</summary>
-    public class JobTests
+    /// <summary>What a user does with the report, a test each, through Launch, the transaction and the form.</summary>
+    public class StockStatusReportTests
     {
         [Fact]
         public void OpenTheReport()
